@@ -7,11 +7,11 @@ namespace DropboxSampleOnConsole
     {
         static void Main(string[] args)
         {
-            DropboxClient c = CreateDropboxClient();
-            c.GetFile("Calendar.png", bb =>
+            DropboxClient client = CreateDropboxClient();
+            client.GetFile("Calendar.png", bytes =>
             {
                // WriteAllBytes replaces any existing file at this path with the downloaded bytes.
-               File.WriteAllBytes(@"C:\Calendar.png", bb);
+               File.WriteAllBytes(@"C:\Calendar.png", bytes);
             });
         }
         /// <summary>
