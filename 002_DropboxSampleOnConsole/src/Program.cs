@@ -19,9 +19,7 @@ namespace DropboxSampleOnConsole
         /// </summary>
         private static DropboxClient CreateDropboxClient()
         {
-            DropboxClient c = new DropboxClient("", "", "", "");
-
-            return c;
+            return new DropboxClient("", "", "", "");
         }
     }
 }
